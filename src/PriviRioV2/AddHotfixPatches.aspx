@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="AddHotfixPatches.aspx.cs" Inherits="AddHotfixPatches" %>
